@@ -1,0 +1,11 @@
+#pragma warning disable 1591
+
+namespace SyvaTo.Droid {
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.1.111")]
+	public partial class Resource {
+		static Resource()
+		{
+			Android.Runtime.ResourceIdManager.UpdateIdValues();
+		}
+	}
+}
