@@ -4,9 +4,9 @@ using System.IO;
 namespace XeMobileRestApiClient.Api
 {
     /// <summary>
-    /// Result of a file download. The caller owns Stream and must dispose it.
+    /// Result of a file download. Disposing it disposes Stream.
     /// </summary>
-    public class FileResponse
+    public class FileResponse : System.IDisposable
     {
         public int StatusCode { get; }
         public Dictionary<string, IEnumerable<string>> Headers { get; }
@@ -20,6 +20,11 @@ namespace XeMobileRestApiClient.Api
             StatusCode = statusCode;
             Headers = headers;
             Stream = stream;
+        }
+
+        public void Dispose()
+        {
+            Stream?.Dispose();
         }
     }
 }

@@ -424,7 +424,7 @@ namespace XeMobileRestApiClient.Licensing
 			FileResponse fileResponse = null;
 			using (var stream = new UploadStream(fullPath))
 			{
-				fileResponse = await softwareClient.UploadCustomerFileAsync(new FileParameter(stream), fileName, credentials.CustomerNumber);
+				fileResponse = await softwareClient.UploadCustomerFileAsync(stream.FileParameter, fileName, credentials.CustomerNumber);
 			}
 			if (fileResponse.StatusCode != 200)
 				throw new Exception("Status code was not expected: " + fileResponse.StatusCode);

@@ -9,7 +9,7 @@ namespace XeMobileRestApiClient.Utils
         /// Serializes the object to JSON and hands it to the application's secure store under
         /// keyName.
         /// </summary>
-        public static async Task WriteToStoreAsync<T>(INortezoApplication application, string keyName, T objectToWrite) where T:new()
+        public static async Task WriteToStoreAsync<T>(this INortezoApplication application, string keyName, T objectToWrite) where T:new()
         {
             var objStr = ObjectSerializer.WriteJsonToString(objectToWrite);
             await application.SecureStoreGetAsync(keyName, objStr);
@@ -19,7 +19,7 @@ namespace XeMobileRestApiClient.Utils
         /// Returns default(T), which is null for reference types, when nothing is stored under the
         /// key.
         /// </summary>
-        public static async Task<T> ReadFromStoreAsync<T>(INortezoApplication application, string keyName) where T : new()
+        public static async Task<T> ReadFromStoreAsync<T>(this INortezoApplication application, string keyName) where T : new()
         {
             var str = await application.SecureStoreSetAsync(keyName);
 

@@ -200,7 +200,7 @@ namespace XeMobileRestApiClient.Licensing.Base
 
             using (UploadStream upStream = new UploadStream(localFullPath))
             {
-                using (var fileResp = await softwareClient.UploadCustomerFileAsync(new FileParameter(upStream), destFileName, credentials.CustomerNumber))
+                using (var fileResp = await softwareClient.UploadCustomerFileAsync(upStream.FileParameter, destFileName, credentials.CustomerNumber))
                 {
                     if (fileResp.StatusCode == 200)
                     {
