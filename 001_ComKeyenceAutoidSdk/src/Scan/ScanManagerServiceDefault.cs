@@ -98,7 +98,7 @@ namespace Com.Keyence.Autoid.Sdk.Scan
         /// the callback. The connector name must match a static method below, or an override in a
         /// subclass cannot be wired to Java.
         /// </summary>
-        public virtual string BluetoothMACAddress {
+        public virtual unsafe string BluetoothMACAddress {
             [Register("getBluetoothMACAddress", "()Ljava/lang/String;", "GetGetBluetoothMACAddressHandler")]
             get {
                 // The member key is the method name, a dot, then the exact JNI signature. A
@@ -115,7 +115,7 @@ namespace Com.Keyence.Autoid.Sdk.Scan
             return Java.Lang.Object.GetObject<Com.Keyence.Autoid.Sdk.Scan.ScanManagerServiceDefault>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsReading;
         }
 
-        public virtual bool IsReading {
+        public virtual unsafe bool IsReading {
             [Register("isReading", "()Z", "GetIsReadingHandler")]
             get {
                 // Each read crosses into Java, and no value is cached on the managed side.
@@ -129,7 +129,7 @@ namespace Com.Keyence.Autoid.Sdk.Scan
             return JNIEnv.NewString(Java.Lang.Object.GetObject<Com.Keyence.Autoid.Sdk.Scan.ScanManagerServiceDefault>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).Model);
         }
 
-        public virtual string Model {
+        public virtual unsafe string Model {
             [Register("getModel", "()Ljava/lang/String;", "GetGetModelHandler")]
             get {
                 return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getModel.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -142,7 +142,7 @@ namespace Com.Keyence.Autoid.Sdk.Scan
             return JNIEnv.NewString(Java.Lang.Object.GetObject<Com.Keyence.Autoid.Sdk.Scan.ScanManagerServiceDefault>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).Serial);
         }
 
-        public virtual string Serial {
+        public virtual unsafe string Serial {
             [Register("getSerial", "()Ljava/lang/String;", "GetGetSerialHandler")]
             get {
                 return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getSerial.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -155,7 +155,7 @@ namespace Com.Keyence.Autoid.Sdk.Scan
             return JNIEnv.NewString(Java.Lang.Object.GetObject<Com.Keyence.Autoid.Sdk.Scan.ScanManagerServiceDefault>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).WiFiMACAddress);
         }
 
-        public virtual string WiFiMACAddress {
+        public virtual unsafe string WiFiMACAddress {
             [Register("getWiFiMACAddress", "()Ljava/lang/String;", "GetGetWiFiMACAddressHandler")]
             get {
                 return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getWiFiMACAddress.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);

@@ -8,7 +8,7 @@ namespace Java.Interop {
 			// the lookup function at index i, so both must be kept in the same order.
 			TypeManager.RegisterPackages (
 					new []{ "com/keyence/autoid/sdk/scan", "com/keyence/autoid/sdk/scan/scanparams/dataoutput", "com/keyence/autoid/sdk/scan/scanparams", "com/keyence/autoid/sdk/scan/scanparams/scanParams", "com/keyence/autoid/sdk/scan/scanparams/userfeedback" },
-					new []{ lookup_com_keyence_autoid_sdk_scan_package, lookup_com_keyence_autoid_sdk_scan_scanparams_dataoutput_package, lookup_com_keyence_autoid_sdk_scan_scanparams_package, lookup_com_keyence_autoid_sdk_scan_scanparams_scanParams_package, lookup_com_keyence_autoid_sdk_scan_scanparams_userfeedback_package }
+					new global::System.Converter<string, global::System.Type?>[]{ lookup_com_keyence_autoid_sdk_scan_package, lookup_com_keyence_autoid_sdk_scan_scanparams_dataoutput_package, lookup_com_keyence_autoid_sdk_scan_scanparams_package, lookup_com_keyence_autoid_sdk_scan_scanparams_scanParams_package, lookup_com_keyence_autoid_sdk_scan_scanparams_userfeedback_package }
 			);
 		}
 
