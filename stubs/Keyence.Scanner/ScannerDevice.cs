@@ -28,7 +28,7 @@ namespace Keyence.Scanner {
 
 			var manager = JVM.Define (Scan + "ScanManager");
 			manager.On ("createScanManager.(Landroid/content/Context;)L" + Scan + "ScanManager;", (o, a) => {
-					var m = new JObj (manager, new List<JObj> ());
+					var m = new JObj (manager, new List<JObj> ()) { Fields = { ["service"] = service } };
 					lock (managers)
 						managers.Add (m);
 					return m;
@@ -39,7 +39,8 @@ namespace Keyence.Scanner {
 					lock (managers)
 						managers.Remove (o!);
 					return null;
-				});
+				})
+				.Resolve = Util;
 
 			// The service: parameters by key, software read, trigger lock, its own data listeners.
 			JVM.Define (Scan + "IScanManagerService$Stub", "android/os/Binder", Scan + "IScanManagerService")
@@ -65,8 +66,8 @@ namespace Keyence.Scanner {
 				.On ("releaseService.()V", (o, a) => Connect (o!, false))
 				.On ("getService.()L" + Scan + "IScanManagerService;", (o, a) => o!.Fields.GetValueOrDefault ("connected") is true ? service : null);
 
-			// The typed settings utils, after setService: set stores a copy of a settings object,
-			// get fills one back, check lists the fields left null.
+			// The typed settings utils, after setService, and the ScanManager: set stores a copy of a
+			// settings object, get fills one back, check lists the fields left null.
 			foreach (var u in new [] { "Set", "Get", "Check" })
 				JVM.Define (Scan + "util/ScanManager" + u + "Util").Resolve = Util;
 			Bean ("ScanParams", ("aimer", "scanParams/Aimer"), ("decoder", "scanParams/Decoder"), ("trigger", "scanParams/Trigger"));
