@@ -101,6 +101,7 @@ public class LoginAgainstServerTests
         Assert.Equal("Niepoprawne dane licencyjne [0]", view.Message);
         Assert.Equal($"Spróbuj ponownie 1/{app.MaxLoginTries}", view.ButtonText);
         Assert.True(view.IsFailedLogin);
+        Assert.Contains("Niepowodzenie logowania (próba 1)", app.Logs);
         Assert.Equal(400, Assert.IsType<ApiException>(Assert.Single(app.Exceptions)).StatusCode);
     }
 

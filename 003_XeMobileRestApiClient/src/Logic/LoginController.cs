@@ -186,7 +186,7 @@ namespace XeMobileRestApiClient.Logic
                 {
                     if (maxTries != -1)
                     {
-                        app.LogMessage($"Niepowodzenie logowania (próba {_currentTry})");
+                        app.LogMessage($"Niepowodzenie logowania (próba {_currentTry + 1})");
 
                         var tryIndex = _currentTry + 1;
                         if (tryIndex > maxTries)
