@@ -3,15 +3,16 @@ using System.Linq;
 using Android.App;
 using Com.Keyence.Autoid.Sdk.Scan;
 using Com.Keyence.Autoid.Sdk.Scan.Scanparams;
+using Com.Keyence.Autoid.Sdk.Scan.Util;
 using Keyence.Scanner;
 using SharedSdk3rdParty.Keyence;
 using SyvaTo.Droid;
 using Xunit;
 
-// The options as the scanner holds them, read back through a second ScanManager on the same device.
+// The options as the scanner holds them, read back through the SDK's get util on the same device.
 public class KeyenceOptionsTests
 {
-    static IEnumerable<string> CodeTypesOn(ScanManager scanner)
+    static IEnumerable<string> CodeTypesOn(ScanManagerGetUtil scanner)
     {
         var codeType = new CodeType();
         scanner.GetCodeType(codeType);
@@ -24,7 +25,8 @@ public class KeyenceOptionsTests
         ScannerDevice.Register();
         MainActivity activity = null;
         new Instrumentation().RunOnMainSync(() => activity = new MainActivity());
-        var scanner = ScanManager.CreateScanManager(activity);
+        var scanner = new ScanManagerGetUtil();
+        scanner.SetService(ScanManagerServiceStub.AsInterface(ScannerDevice.BindService()));
         try
         {
             var scanParams = new ScanParams_();
@@ -40,7 +42,6 @@ public class KeyenceOptionsTests
         }
         finally
         {
-            scanner.ReleaseScanManager();
             activity.SdkManager.Destroy();
         }
     }

@@ -132,21 +132,6 @@ namespace Com.Keyence.Autoid.Sdk.Scan {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.keyence.autoid.sdk.scan']/class[@name='ScanManager']/method[@name='getCodeType' and count(parameter)=1 and parameter[1][@type='com.keyence.autoid.sdk.scan.scanparams.CodeType']]"
-		[Register ("getCodeType", "(Lcom/keyence/autoid/sdk/scan/scanparams/CodeType;)Z", "")]
-		public unsafe bool GetCodeType (global::Com.Keyence.Autoid.Sdk.Scan.Scanparams.CodeType? p)
-		{
-			const string __id = "getCodeType.(Lcom/keyence/autoid/sdk/scan/scanparams/CodeType;)Z";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
-			} finally {
-				global::System.GC.KeepAlive (p);
-			}
-		}
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.keyence.autoid.sdk.scan']/class[@name='ScanManager']/method[@name='getScanParams' and count(parameter)=1 and parameter[1][@type='com.keyence.autoid.sdk.scan.scanparams.ScanParams']]"
 		[Register ("getScanParams", "(Lcom/keyence/autoid/sdk/scan/scanparams/ScanParams;)Z", "")]
 		public unsafe bool GetScanParams (global::Com.Keyence.Autoid.Sdk.Scan.Scanparams.ScanParams_? p)
