@@ -21,7 +21,6 @@ namespace Keyence.Scanner {
 		static ScannerDevice ()
 		{
 			status = JVM.Define (Sdk + "SdkStatus").Enum ("SUCCESS", "FAIL", "INVALID_PARAM", "NOT_SUPPORT", "NOT_PERMIT", "ALREADY_EXIST")
-				.On ("toInt.()I", (o, a) => o!.Fields ["ordinal"])
 				.On ("toInt.(L" + Sdk + "SdkStatus;)I", (o, a) => ((JObj) a [0]!).Fields ["ordinal"])
 				.On ("fromInt.(I)L" + Sdk + "SdkStatus;", (o, a) => status!.Constants.ElementAtOrDefault ((int) a [0]!));
 			JVM.Define (Scan + "DecodeResult$Result").Enum ("SUCCESS", "TIMEOUT", "CANCELED", "FAILED", "ALERT");
@@ -51,13 +50,11 @@ namespace Keyence.Scanner {
 				.On ("read.()I", (o, a) => Flag ("reading", true))
 				.On ("cancelRead.()V", (o, a) => service!.Fields.GetValueOrDefault ("reading") is true ? Deliver ("CANCELED", null, null) : null)
 				.On ("lockTrigger.()I", (o, a) => Flag ("triggerLocked", true))
-				.On ("unlockTrigger.()I", (o, a) => Flag ("triggerLocked", false))
-				.On ("beginEdit.()Z", (o, a) => Flag ("editing", true) is 0)
-				.On ("endEdit.()Z", (o, a) => service!.Fields.Remove ("editing"));
+				.On ("unlockTrigger.()I", (o, a) => Flag ("triggerLocked", false));
 			svc.Resolve = id => id [..id.IndexOf ('.')] is var n && !n.EndsWith ("Param") ? null
 				: n.StartsWith ("set") ? (o, a) => { lock (parameters) parameters [JVM.Text (a [0])!] = a [1]; return 0; }
 				: n.StartsWith ("get") ? (o, a) => { lock (parameters) return parameters.GetValueOrDefault (JVM.Text (a [0])!) ?? JVM.Default (id [(id.IndexOf (')') + 1)..]); }
-				: (o, a) => JVM.Text (a [0]) is { Length: > 0 };
+				: null;
 			service = svc.New ();
 
 			// A connection hands out the service once initialized and tells its listener each change.
@@ -148,10 +145,6 @@ namespace Keyence.Scanner {
 		static JMethod? Util (string id)
 		{
 			string name = id [..id.IndexOf ('.')], ret = id [(id.IndexOf (')') + 1)..];
-			if (id == "intToEnum.(Ljava/lang/Class;I)Ljava/lang/Enum;")
-				return (o, a) => ((JClass) a [0]!).Constants [(int) a [1]!];
-			if (id == "isValidEnumMember.(Ljava/lang/Enum;)Z")
-				return (o, a) => a [0] is JObj e && e.Class.Constants.Contains (e);
 			if (JVM.Params (id) is not [var p] || !p.StartsWith ("L" + Scan + "scanparams/"))
 				return null;
 			bool Served (JObj? u) => u?.Fields.GetValueOrDefault ("service") != null;

@@ -11,19 +11,11 @@ namespace Android.OS {
 	[Register ("android/os/IBinder")]
 	public interface IBinder : IJavaObject {}
 
-	[Register ("android/os/IBinder", DoNotGenerateAcw=true)]
-	internal sealed class IBinderInvoker : Java.Lang.Object, IBinder {
-		public IBinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-	}
-
 	[Register ("android/os/Binder", DoNotGenerateAcw=true)]
 	public class Binder : Java.Lang.Object, IBinder {
 		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public Binder () {}
 	}
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw=true)]
-	public sealed class Parcel : Java.Lang.Object {
-		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
+	public sealed class Parcel : Java.Lang.Object {}
 }

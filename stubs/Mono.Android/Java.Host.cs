@@ -2,13 +2,12 @@
 // reference to a stand-in Java object; calls arrive by JNI id "name.(sig)ret" (fields "name.type").
 // A class runs the bodies a stand-in registered for it (JVM.Define(...).On(id, body)); anything else
 // behaves as a Java bean: fields and get/set/is methods kept per object, enum constants by name.
-// A call on an object whose peer is a managed subclass (its own Java callable wrapper) that overrides
-// or implements the method goes through the peer's [Register] connector (Get…Handler -> n_…).
+// A call on an object whose peer is a managed class (its own Java callable wrapper) that implements
+// the method goes through the peer's [Register] connector (Get…Handler -> n_…).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using Android.Runtime;
 using Java.Interop;
 
@@ -30,11 +29,10 @@ namespace Java.Host {
 			Value = value;
 		}
 
-		/// <summary>Calls a method as Java code does (virtual, reaching a managed override).</summary>
+		/// <summary>Calls a method as Java code does (virtual, reaching a managed implementation).</summary>
 		public object? Call (string id, params object? [] args) => JVM.Invoke (this, Class, id, args, true);
 
-		public bool IsInstanceOf (string cls) => Class.Is (cls) || Peer != null && JVM.IsAcw (Peer.GetType ())
-			&& Peer.GetType ().GetInterfaces ().Any (i => JVM.Reg (i)?.Name == cls);
+		public bool IsInstanceOf (string cls) => Class.Is (cls);
 
 		public object? Get (string id)
 		{
@@ -67,11 +65,11 @@ namespace Java.Host {
 
 		public bool Is (string name) => Name == name || Interfaces.Contains (name) || (Super?.Is (name) ?? false);
 
-		/// <summary>A new instance, its constructor ("&lt;init&gt;.(sig)V" body, if any) run.</summary>
-		public JObj New (string ctor = "()V", params object? [] args)
+		/// <summary>A new instance, its constructor ("&lt;init&gt;.()V" body, if any) run.</summary>
+		public JObj New ()
 		{
 			var o = new JObj (this);
-			Init (o, ctor, args);
+			Init (o, "()V", new object? [0]);
 			return o;
 		}
 
@@ -98,15 +96,8 @@ namespace Java.Host {
 		public JObj Constant (string name) => Constants.FirstOrDefault (k => (string) k.Value! == name)
 			?? throw new ArgumentException ($"No enum constant {Name.Replace ('/', '.')}.{name}");
 
-		internal object? Static (string id)
-		{
-			int dot = id.IndexOf ('.');
-			string name = id [..dot], type = id [(dot + 1)..];
-			for (var c = this; c != null; c = c.Super)
-				if (c.Fields.TryGetValue (name, out var v))
-					return v;
-			return type == "L" + Name + ";" ? Constant (name) : JVM.Default (type);
-		}
+		// The static fields read are the enum's own constants.
+		internal object? Static (string id) => Constant (id [..id.IndexOf ('.')]);
 	}
 
 	public static unsafe class JVM {
@@ -114,14 +105,6 @@ namespace Java.Host {
 		static readonly Dictionary<IntPtr, JObj> refs = new ();
 		static readonly Dictionary<(Type, string), Delegate?> handlers = new ();
 		static long last = 0x1000;
-
-		static JVM ()
-		{
-			Define ("java/lang/Enum")
-				.On ("name.()Ljava/lang/String;", (o, a) => Str ((string) o!.Value!))
-				.On ("toString.()Ljava/lang/String;", (o, a) => Str ((string) o!.Value!))
-				.On ("ordinal.()I", (o, a) => o!.Fields ["ordinal"]);
-		}
 
 		public static JClass Class (string name)
 		{
@@ -183,7 +166,7 @@ namespace Java.Host {
 		internal static JniObjectReference LocalRef (object? value) => new JniObjectReference (Ref ((JObj?) value));
 
 		public static object? Default (string type) => type [0] switch {
-			'Z' => false, 'I' => 0, 'J' => 0L, 'F' => 0f, 'D' => 0d, _ => null,
+			'Z' => false, 'I' => 0, 'F' => 0f, _ => null,
 		};
 
 		public static List<string> Params (string id)
@@ -191,8 +174,6 @@ namespace Java.Host {
 			var l = new List<string> ();
 			for (int i = id.IndexOf ('(') + 1; id [i] != ')';) {
 				int s = i;
-				while (id [i] == '[')
-					i++;
 				i = id [i] == 'L' ? id.IndexOf (';', i) + 1 : i + 1;
 				l.Add (id [s..i]);
 			}
@@ -206,7 +187,6 @@ namespace Java.Host {
 
 		public static object? ToJava (object? value) => value switch {
 			string s => Str (s),
-			IJavaObject o => Deref (o.Handle),
 			_ => value,
 		};
 
@@ -227,7 +207,7 @@ namespace Java.Host {
 		public static object? Invoke (JObj? self, JClass cls, string id, object? [] args, bool virt)
 		{
 			if (virt && self?.Peer != null && Handler (self.Peer.GetType (), id) is Delegate d)
-				return CallManaged (self, d, id, args);
+				return CallManaged (self, d, args);
 			for (var c = virt && self != null ? self.Class : cls; c != null; c = c.Super)
 				if (c.Methods.TryGetValue (id, out var body) || (body = c.Resolve?.Invoke (id)) != null)
 					return body (self, args);
@@ -253,7 +233,7 @@ namespace Java.Host {
 			throw new MissingMethodException ($"java.lang.NoSuchMethodError: {cls.Name.Replace ('/', '.')}.{id}");
 		}
 
-		// The connector of the registered Java method that a managed subclass overrides or implements.
+		// The connector of the registered Java method that a managed class implements.
 		static Delegate? Handler (Type t, string id)
 		{
 			lock (handlers) {
@@ -267,25 +247,18 @@ namespace Java.Host {
 							if (Reg (map.InterfaceMethods [k]) is { } r && r.Name + "." + r.Signature == id && IsAcw (map.TargetMethods [k].DeclaringType!))
 								reg = map.InterfaceMethods [k];
 					}
-					for (var b = t; reg == null && b != null; b = b.BaseType)
-						if (!IsAcw (b))
-							foreach (var m in b.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-								if (Reg (m) is { } r && r.Name + "." + r.Signature == id
-										&& t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Any (o => IsAcw (o.DeclaringType!) && o.GetBaseDefinition ().MethodHandle == m.GetBaseDefinition ().MethodHandle))
-									reg = m;
 				}
 				if (reg != null) {
 					var c = Reg (reg)!.Connector!.Split (':', 2);
-					var type = c.Length > 1 ? Type.GetType (c [1].Replace ('/', '+'), true)! : reg.DeclaringType!;
+					var type = Type.GetType (c [1].Replace ('/', '+'), true)!;
 					d = (Delegate) type.GetMethod (c [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke (null, null)!;
 				}
 				return handlers [(t, id)] = d;
 			}
 		}
 
-		static object? CallManaged (JObj self, Delegate d, string id, object? [] args)
+		static object? CallManaged (JObj self, Delegate d, object? [] args)
 		{
-			var ps = d.Method.GetParameters ();
 			var locals = new List<IntPtr> ();
 			IntPtr Local (JObj? o)
 			{
@@ -293,23 +266,13 @@ namespace Java.Host {
 				locals.Add (h);
 				return h;
 			}
-			var a = new object? [ps.Length];
+			var a = new object? [args.Length + 2];
 			a [0] = IntPtr.Zero;
 			a [1] = Local (self);
 			for (int i = 0; i < args.Length; i++)
-				a [i + 2] = ps [i + 2].ParameterType == typeof (IntPtr) ? Local (args [i] as JObj) : Convert.ChangeType (args [i], ps [i + 2].ParameterType);
+				a [i + 2] = Local (args [i] as JObj);
 			try {
-				var r = d.DynamicInvoke (a);
-				if (id.EndsWith (")Z"))
-					return Convert.ToBoolean (r);
-				if (r is not IntPtr h)
-					return r;
-				var o = Deref (h);
-				Delete (h);
-				return o;
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfo.Throw (e.InnerException!);
-				throw;
+				return d.DynamicInvoke (a);
 			} finally {
 				foreach (var h in locals)
 					Delete (h);

@@ -6,7 +6,6 @@ using Java.Host;
 
 namespace Java.Interop {
 	public interface IJavaPeerable : IDisposable {
-		JniPeerMembers JniPeerMembers { get; }
 		JniObjectReference PeerReference { get; }
 	}
 
@@ -29,8 +28,7 @@ namespace Java.Interop {
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
 	public sealed class JavaTypeParametersAttribute : Attribute {
-		public JavaTypeParametersAttribute (string [] typeParameters) => TypeParameters = typeParameters;
-		public string [] TypeParameters { get; }
+		public JavaTypeParametersAttribute (string [] typeParameters) {}
 	}
 
 	public sealed class JniType {
@@ -73,14 +71,11 @@ namespace Java.Interop {
 				=> JVM.Deref (self.PeerReference.Handle)!.Class.Init (JVM.Deref (self.PeerReference.Handle)!, constructorSignature, JVM.Args (constructorSignature, parameters));
 
 			public void InvokeNonvirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Call (id, self, args, false);
-			// A managed subclass (its own Java callable wrapper) reaches a bound member only through a
-			// base call or when it has no override, so the call then runs the declaring Java class's body.
-			static bool Virt (IJavaPeerable self) => !JVM.IsAcw (self.GetType ());
-			public void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Call (id, self, args, Virt (self));
-			public bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Call (id, self, args, Virt (self))!;
-			public int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Call (id, self, args, Virt (self))!;
-			public float InvokeVirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (float) Call (id, self, args, Virt (self))!;
-			public JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JVM.LocalRef (Call (id, self, args, Virt (self)));
+			public void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Call (id, self, args, true);
+			public bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Call (id, self, args, true)!;
+			public int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Call (id, self, args, true)!;
+			public float InvokeVirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (float) Call (id, self, args, true)!;
+			public JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JVM.LocalRef (Call (id, self, args, true));
 			public void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Call (id, self, args, true);
 			public bool InvokeAbstractBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Call (id, self, args, true)!;
 			public int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => (int) Call (id, self, args, true)!;

@@ -20,8 +20,6 @@ namespace Java.Lang {
 		// A managed subclass (an Activity, a listener) gets a Java object of the nearest [Register]ed class.
 		public unsafe Object ()
 		{
-			if (handle != IntPtr.Zero)
-				return;
 			var r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
 			JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
@@ -40,18 +38,7 @@ namespace Java.Lang {
 			JVM.Release (value, transfer);
 		}
 
-		public void Dispose ()
-		{
-			Dispose (true);
-			if (handle != IntPtr.Zero) {
-				var o = JVM.Deref (handle)!;
-				if (o.Peer == this)
-					o.Peer = null;
-				JVM.Delete (handle);
-				handle = IntPtr.Zero;
-			}
-			GC.SuppressFinalize (this);
-		}
+		public void Dispose () => Dispose (true);
 
 		protected virtual void Dispose (bool disposing) { }
 
@@ -63,12 +50,11 @@ namespace Java.Lang {
 
 		// The Java object's peer when it has one of the asked type, else a new wrapper of the managed
 		// type its Java class maps to (an interface or abstract class through its Invoker).
-		public static IJavaObject? GetObject (IntPtr handle, JniHandleOwnership transfer, Type? type = null)
+		public static IJavaObject? GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
 		{
 			var o = JVM.Deref (handle);
 			if (o == null)
 				return null;
-			type ??= typeof (Object);
 			if (o.Peer != null && type.IsInstanceOfType (o.Peer)) {
 				JVM.Release (handle, transfer);
 				return o.Peer;
@@ -90,7 +76,5 @@ namespace Java.Lang {
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw=true)]
-	public sealed class Class : Object {
-		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
+	public sealed class Class : Object {}
 }

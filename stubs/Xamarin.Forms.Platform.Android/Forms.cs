@@ -37,11 +37,7 @@ namespace Xamarin.Forms {
 			// The host's thread is the main thread.
 			public void BeginInvokeOnMainThread (Action action) => action ();
 			public Assembly [] GetAssemblies () => AppDomain.CurrentDomain.GetAssemblies ();
-			public void StartTimer (TimeSpan interval, Func<bool> callback)
-			{
-				Timer? t = null;
-				t = new Timer (_ => { if (!callback ()) t!.Dispose (); }, null, interval, interval);
-			}
+			public void StartTimer (TimeSpan interval, Func<bool> callback) => throw new NotSupportedException ();
 			public void QuitApplication () {}
 			public Ticker CreateTicker () => throw new NotSupportedException ();
 			public string GetHash (string input) => throw new NotSupportedException ();

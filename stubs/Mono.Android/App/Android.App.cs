@@ -23,9 +23,6 @@ namespace Android.App {
 
 	[Register ("android/app/Activity", DoNotGenerateAcw=true)]
 	public class Activity : Context {
-		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public Activity () {}
-
 		public bool IsFinishing { get; private set; }
 		public bool IsDestroyed { get; private set; }
 
@@ -68,7 +65,7 @@ namespace Android.App {
 
 	// The main looper as managed code sees it: work posted to the main thread waits in its queue, which
 	// is run until neither posted work nor a running async void method (an event handler) is left.
-	// An exception escaping to the looper goes to AndroidEnvironment and, unless handled, crashes the host.
+	// An exception escaping to the looper goes to AndroidEnvironment and then crashes the host.
 	sealed class MainLooper : SynchronizationContext {
 		static readonly MainLooper main = new ();
 		readonly BlockingCollection<Action> queue = new ();
@@ -89,7 +86,7 @@ namespace Android.App {
 			try {
 				Dispatch (runner);
 				while (main.running > 0 || main.queue.Count > 0)
-					Dispatch (main.queue.TryTake (out var work, TimeSpan.FromMinutes (2)) ? work : throw new TimeoutException ("The main thread did not get idle."));
+					Dispatch (main.queue.Take ());
 			} finally {
 				SetSynchronizationContext (old);
 			}
@@ -100,8 +97,8 @@ namespace Android.App {
 			try {
 				work ();
 			} catch (Exception e) {
-				if (!AndroidEnvironment.Raise (e))
-					throw;
+				AndroidEnvironment.Raise (e);
+				throw;
 			}
 		}
 	}

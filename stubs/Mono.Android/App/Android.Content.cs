@@ -41,7 +41,6 @@ namespace Android.Content {
 		public string Action { get; }
 		public Android.Net.Uri? Data { get; private set; }
 		public string? Type { get; private set; }
-		public ActivityFlags Flags { get; private set; }
 
 		public Intent SetDataAndType (Android.Net.Uri? data, string? type)
 		{
@@ -50,25 +49,19 @@ namespace Android.Content {
 			return this;
 		}
 
-		public Intent SetFlags (ActivityFlags flags)
-		{
-			Flags = flags;
-			return this;
-		}
+		public Intent SetFlags (ActivityFlags flags) => this;
 	}
 }
 
 namespace Android.Content.PM {
-	public enum Permission { Denied = -1, Granted = 0 }
+	public enum Permission {}
 
 	[Flags]
 	public enum ConfigChanges { Keyboard = 0x10, KeyboardHidden = 0x20, Navigation = 0x40, Orientation = 0x80, ScreenSize = 0x400 }
 
 	public class PackageManager {
-		// The user's "install unknown apps" switch for this app.
-		public static bool UnknownAppSourcesAllowed { get; set; } = true;
-
-		public virtual bool CanRequestPackageInstalls () => UnknownAppSourcesAllowed;
+		// The user let this app install unknown apps.
+		public virtual bool CanRequestPackageInstalls () => true;
 	}
 }
 
@@ -78,9 +71,8 @@ namespace Android.Provider {
 			public const string AndroidId = "android_id";
 
 			// The device's Android id: 64 bits in hex, fixed for this machine.
-			public static string? GetString (Android.Content.ContentResolver? resolver, string? name) => name == AndroidId
-				? Convert.ToHexString (SHA256.HashData (Encoding.UTF8.GetBytes (Environment.MachineName))) [..16].ToLowerInvariant ()
-				: null;
+			public static string? GetString (Android.Content.ContentResolver? resolver, string? name)
+				=> Convert.ToHexString (SHA256.HashData (Encoding.UTF8.GetBytes (Environment.MachineName))) [..16].ToLowerInvariant ();
 		}
 	}
 }

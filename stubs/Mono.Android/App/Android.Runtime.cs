@@ -13,18 +13,12 @@ namespace Android.Runtime {
 	public class RaiseThrowableEventArgs : EventArgs {
 		public RaiseThrowableEventArgs (Exception ex) => Exception = ex;
 		public Exception Exception { get; }
-		public bool Handled { get; set; }
 	}
 
 	public static class AndroidEnvironment {
 		// Raised for an exception escaping managed code to the main looper (see Instrumentation).
 		public static event EventHandler<RaiseThrowableEventArgs>? UnhandledExceptionRaiser;
 
-		internal static bool Raise (Exception e)
-		{
-			var args = new RaiseThrowableEventArgs (e);
-			UnhandledExceptionRaiser?.Invoke (null, args);
-			return args.Handled;
-		}
+		internal static void Raise (Exception e) => UnhandledExceptionRaiser?.Invoke (null, new RaiseThrowableEventArgs (e));
 	}
 }

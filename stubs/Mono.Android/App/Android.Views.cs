@@ -4,8 +4,8 @@ namespace Android.Views {
 
 	public enum Keycode {
 		Back = 4,
-		Num0 = 7, Num1, Num2, Num3, Num4, Num5, Num6, Num7, Num8, Num9,
-		A = 29, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
+		Num0 = 7, Num9 = 16,
+		A = 29, Z = 54,
 		Enter = 66,
 	}
 
