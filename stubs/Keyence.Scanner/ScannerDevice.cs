@@ -105,8 +105,8 @@ namespace Keyence.Scanner {
 			}
 			var r = JVM.Class (Scan + "DecodeResult").New ();
 			r.Fields ["result"] = JVM.Class (Scan + "DecodeResult$Result").Constant (kind);
-			r.Fields ["data"] = data == null ? null : JVM.Str (data);
-			r.Fields ["codeType"] = codeType == null ? null : JVM.Str (codeType);
+			r.Fields ["data"] = JVM.ToJava (data);
+			r.Fields ["codeType"] = JVM.ToJava (codeType);
 			foreach (var l in to)
 				l.Call ("onDataReceived.(" + Result + ")V", r);
 			return null;

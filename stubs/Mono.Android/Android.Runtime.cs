@@ -68,12 +68,17 @@ namespace Android.Runtime {
 		public static string GetClassNameFromInstance (IntPtr jobject) => JVM.Deref (jobject)!.Class.Name.Replace ('/', '.');
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JVM.Deref (obj)!.IsInstanceOf (((JClass) JVM.Deref (clazz)!).Name);
 
-		// A method id stands for "name.(sig)ret"; the call is dispatched on the object it is made on.
+		// A method id stands for "name.(sig)ret", the same id each time; the call is dispatched on the
+		// object it is made on.
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature)
 		{
 			lock (methods) {
-				methods.Add (name + "." + signature);
-				return (IntPtr) methods.Count;
+				int i = methods.IndexOf (name + "." + signature);
+				if (i < 0) {
+					methods.Add (name + "." + signature);
+					i = methods.Count - 1;
+				}
+				return (IntPtr) (i + 1);
 			}
 		}
 		static object? Call (IntPtr jobject, IntPtr jmethod, JValue* parms)
