@@ -1,5 +1,5 @@
 // Stands in for the Keyence handheld's scanner: the Java side of the SDK classes the binding (001)
-// calls - ScanManager, DecodeResult, the scan service (IScanManagerService and its Stub), a service
+// calls - ScanManager, DecodeResult, the scan service (IScanManagerService, its Stub and Default), a service
 // connection, the typed settings utils and SdkStatus - registered with the Android host stand-in's
 // object table. It keeps its listeners and settings; it reads only when the host pulls the trigger
 // (or lets a read time out or fail), and reports what the host gave.
@@ -42,18 +42,32 @@ namespace Keyence.Scanner {
 				.Resolve = Util;
 
 			// The service: parameters by key, software read, trigger lock, its own data listeners.
-			JVM.Define (Scan + "IScanManagerService$Stub", "android/os/Binder", Scan + "IScanManagerService")
-				.On ("asInterface.(Landroid/os/IBinder;)L" + Scan + "IScanManagerService;", (o, a) => a [0] is JObj b && b.IsInstanceOf (Scan + "IScanManagerService") ? b : null);
+			// The Stub keeps one default impl, once; IScanManagerService$Default answers every call with its type's default.
+			var stub = JVM.Define (Scan + "IScanManagerService$Stub", "android/os/Binder", Scan + "IScanManagerService");
+			stub.On ("asInterface.(Landroid/os/IBinder;)L" + Scan + "IScanManagerService;", (o, a) => a [0] is JObj b && b.IsInstanceOf (Scan + "IScanManagerService") ? b : null)
+				.On ("setDefaultImpl.(L" + Scan + "IScanManagerService;)Z", (o, a) => a [0] != null && stub.Fields.TryAdd ("defaultImpl", a [0]))
+				.On ("getDefaultImpl.()L" + Scan + "IScanManagerService;", (o, a) => stub.Fields.GetValueOrDefault ("defaultImpl"));
+			JVM.Define (Scan + "IScanManagerService$Default", "java/lang/Object", Scan + "IScanManagerService").Resolve = id => (o, a) => JVM.Default (id [(id.IndexOf (')') + 1)..]);
 			var svc = JVM.Define (Scan + "ScanManagerService", Scan + "IScanManagerService$Stub")
 				.On ("addDataListener.(L" + Scan + "IScanManagerServiceDataListener;)I", (o, a) => Listen (listeners, a [0], true) ?? 0)
 				.On ("removeDataListener.(L" + Scan + "IScanManagerServiceDataListener;)I", (o, a) => Listen (listeners, a [0], false) ?? 0)
 				.On ("read.()I", (o, a) => Flag ("reading", true))
 				.On ("cancelRead.()V", (o, a) => service!.Fields.GetValueOrDefault ("reading") is true ? Deliver ("CANCELED", null, null) : null)
 				.On ("lockTrigger.()I", (o, a) => Flag ("triggerLocked", true))
-				.On ("unlockTrigger.()I", (o, a) => Flag ("triggerLocked", false));
+				.On ("unlockTrigger.()I", (o, a) => Flag ("triggerLocked", false))
+				.On ("beginEdit.()Z", (o, a) => Edit (true))
+				.On ("endEdit.()Z", (o, a) => Edit (false))
+				.On ("sendData.(Ljava/lang/String;II)I", (o, a) => Send ("sendData", a, 0))
+				.On ("sendDataWithEditorAction.(Ljava/lang/String;)I", (o, a) => Send ("sendDataWithEditorAction", a, 0))
+				.On ("executeActionAsync.(ILjava/lang/String;)V", (o, a) => Send ("executeActionAsync", a, null));
+			// check: a value is taken unless its key is empty or already holds a value of another type.
 			svc.Resolve = id => id [..id.IndexOf ('.')] is var n && !n.EndsWith ("Param") ? null
 				: n.StartsWith ("set") ? (o, a) => { lock (parameters) parameters [JVM.Text (a [0])!] = a [1]; return 0; }
 				: n.StartsWith ("get") ? (o, a) => { lock (parameters) return parameters.GetValueOrDefault (JVM.Text (a [0])!) ?? JVM.Default (id [(id.IndexOf (')') + 1)..]); }
+				: n.StartsWith ("check") ? (o, a) => {
+					lock (parameters)
+						return JVM.Text (a [0]) is { Length: > 0 } k && (!parameters.TryGetValue (k, out var v) || Kind (v) == JVM.Params (id) [1] [0]);
+				}
 				: null;
 			service = svc.New ();
 
@@ -70,6 +84,15 @@ namespace Keyence.Scanner {
 			Bean ("ScanParams", ("aimer", "scanParams/Aimer"), ("decoder", "scanParams/Decoder"), ("trigger", "scanParams/Trigger"));
 			Bean ("scanParams/Trigger", ("continuousMode", "scanParams/ContinuousMode"));
 			Bean ("UserFeedback", ("success", "userfeedback/FeedbackParams"), ("error", "userfeedback/FeedbackParams"), ("ocrAlert", "userfeedback/OcrAlert"));
+
+			// setDefault: a settings object is again as a new one.
+			foreach (var c in new [] { "ScanParams", "scanParams/Trigger", "UserFeedback", "dataformat/Trim", "dataoutput/KeyStrokeOutput", "dataoutput/IntentOutput", "ocr/OcrTarget", "ocr/OcrStringOutput" })
+				JVM.Class (Scan + "scanparams/" + c).On ("setDefault.()V", (o, a) => {
+					o!.Fields.Clear ();
+					foreach (var (k, v) in o.Class.New ().Fields)
+						o.Fields [k] = v;
+					return null;
+				});
 		}
 
 		/// <summary>Registers the scanner's Java classes with the host (also done on any first use).</summary>
@@ -79,6 +102,10 @@ namespace Keyence.Scanner {
 		public static void PullTrigger (string data, string codeType) => Deliver ("SUCCESS", data, codeType);
 		public static void LetReadTimeOut () => Deliver ("TIMEOUT", null, null);
 		public static void FailRead () => Deliver ("FAILED", null, null);
+
+		/// <summary>What the service handed on to the app in front (sendData, sendDataWithEditorAction,
+		/// executeActionAsync), each as "method(arg, ...)".</summary>
+		public static readonly List<string> Sent = new ();
 
 		public static int DataListenerCount {
 			get {
@@ -127,6 +154,27 @@ namespace Keyence.Scanner {
 			service.Fields [name] = on;
 			return 0;
 		}
+
+		static object Edit (bool open)
+		{
+			lock (parameters) {
+				if (service.Fields.GetValueOrDefault ("editing") is true == open)
+					return false;
+				service.Fields ["editing"] = open;
+				return true;
+			}
+		}
+
+		static object? Send (string method, object? [] args, object? status)
+		{
+			lock (Sent)
+				Sent.Add (method + "(" + string.Join (", ", args.Select (v => JVM.Text (v) ?? v)) + ")");
+			return status;
+		}
+
+		static char Kind (object? value) => value switch {
+			bool => 'Z', int => 'I', float => 'F', _ => 'L',
+		};
 
 		static object? Connect (JObj c, bool on)
 		{

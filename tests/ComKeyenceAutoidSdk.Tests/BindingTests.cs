@@ -109,4 +109,29 @@ public class BindingTests {
 		Assert.Equal (2500, read.Trigger.ScannerTimeout);
 		Assert.All (SdkStatus.Values (), s => Assert.Same (s, SdkStatus.FromInt (SdkStatus.ToInt (s))));
 	}
+
+	[Fact]
+	public void ServiceChecksEditsSendsAndSettingsReturnToDefault ()
+	{
+		var service = ScanManagerServiceStub.AsInterface (ScannerDevice.BindService ())!;
+		service.SetIntParam ("decodeTimeout", 100);
+		Assert.Equal ((true, false, false, true), (service.CheckIntParam ("decodeTimeout", 5), service.CheckStringParam ("decodeTimeout", "5"), service.CheckFloatParam ("", 1f), service.CheckStringParam ("prefix", "#")));
+		Assert.Equal ((true, false, true, false), (service.BeginEdit (), service.BeginEdit (), service.EndEdit (), service.EndEdit ()));
+		Assert.Equal (0, service.SendData ("ABC", 1, 2));
+		service.ExecuteActionAsync (7, "tab");
+		Assert.Equal (new [] { "sendData(ABC, 1, 2)", "executeActionAsync(7, tab)" }, ScannerDevice.Sent.TakeLast (2));
+
+		var fallback = new ScanManagerServiceDefault ();
+		Assert.Equal ((false, 0, (string?) null), (fallback.CheckIntParam ("decodeTimeout", 5), fallback.SendDataWithEditorAction ("x"), fallback.GetStringParam ("prefix")));
+		Assert.Equal ((false, true, false), (ScanManagerServiceStub.SetDefaultImpl (null), ScanManagerServiceStub.SetDefaultImpl (fallback), ScanManagerServiceStub.SetDefaultImpl (new ScanManagerServiceDefault ())));
+		Assert.Same (fallback, ScanManagerServiceStub.DefaultImpl);
+
+		var p = new ScanParams_ ();
+		var trigger = p.Trigger;
+		trigger.ScannerTimeout = 2500;
+		p.SetDefault ();
+		Assert.Equal ((2500, 0), (trigger.ScannerTimeout, p.Trigger.ScannerTimeout));
+		trigger.SetDefault ();
+		Assert.Equal (0, trigger.ScannerTimeout);
+	}
 }
