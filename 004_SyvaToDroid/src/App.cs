@@ -6,6 +6,7 @@ using SyvaTo.Droid;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using XeMobileRestApiClient;
+using XeMobileRestApiClient.Licensing;
 using XeMobileRestApiClient.Licensing.Base;
 
 namespace SyvaTo
@@ -20,6 +21,9 @@ namespace SyvaTo
         {
             MainPage = new LoginPage(this);
         }
+
+        // A start of the app runs the licence client's first-run checks.
+        protected override async void OnStart() => await new LoginManager(this).LoginCheckAsync(true);
 
         public byte IdApp => 7;
         public string AssemblyName => "SyvaTo.Droid";

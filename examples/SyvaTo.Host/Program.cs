@@ -17,6 +17,7 @@ var host = new Instrumentation();
 MainActivity activity = null;
 host.RunOnMainSync(() => activity = new MainActivity());
 host.CallActivityOnCreate(activity, null);
+host.CallActivityOnStart(activity);
 Console.WriteLine(help);
 Console.Write(activity.Screen());
 

@@ -1,6 +1,7 @@
-// Stands in for Xamarin.Forms' Android activity and renderers: the loaded application's current page
-// is drawn as text (labels, entries, buttons), and a person's typing and taps reach its controls.
-// Alerts are printed and answered: with the host's queued answer, else with the cancel button.
+// Stands in for Xamarin.Forms' Android activity and renderers: the activity's start starts the loaded
+// application, its current page is drawn as text (labels, entries, buttons), and a person's typing
+// and taps reach its controls. Alerts are printed and answered: with the host's queued answer, else
+// with the cancel button.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,6 +26,12 @@ namespace Xamarin.Forms.Platform.Android {
 					Show ();
 			};
 			Show ();
+		}
+
+		protected override void OnStart ()
+		{
+			base.OnStart ();
+			application?.SendStart ();
 		}
 
 		void Show ()

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using System.Threading;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Views;
@@ -11,6 +13,7 @@ using SyvaTo.Droid;
 using Xamarin.Essentials;
 using Xamarin.Forms.Platform.Android;
 using XeMobileRestApiClient;
+using XeMobileRestApiClient.Api;
 using XeMobileRestApiClient.Licensing;
 using XeMobileRestApiClient.Licensing.Base;
 using Xunit;
@@ -18,19 +21,26 @@ using Xunit;
 // The activity, the Forms application and the scanner are process-wide, so the tests run one by one.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// Each test starts the app as Android does (MainActivity created, OnCreate) and ends it (OnDestroy).
+// Each test starts the app as Android does (MainActivity created, OnCreate, OnStart) and ends it
+// (OnDestroy); the licence-server stand-in answers the start's background licence check.
+[Collection("Licence server")]
 public class MainActivityTests : IDisposable
 {
     readonly Instrumentation host = new Instrumentation();
-    readonly MainActivity activity;
+    MainActivity activity;
 
     public MainActivityTests()
     {
         ScannerDevice.Register();
-        MainActivity a = null;
-        host.RunOnMainSync(() => a = new MainActivity());
-        activity = a;
+        XeMobileHttpClient.XwaServiceSource = XeMobileHttpClient.XeServiceSourceEnum.Local;
+        Start();
+    }
+
+    void Start()
+    {
+        host.RunOnMainSync(() => activity = new MainActivity());
         host.CallActivityOnCreate(activity, null);
+        host.CallActivityOnStart(activity);
     }
 
     public void Dispose()
@@ -58,6 +68,28 @@ public class MainActivityTests : IDisposable
         Assert.Contains("[2] Licencja wymaga aktywacji", activity.Screen());
         Run(() => activity.Tap("Zaloguj"));
         Assert.Equal("[Wprowadź dane licencyjne] Wprowadź numer klienta (Ok) -> Ok", FormsAppCompatActivity.Alerts.Last());
+    }
+
+    static async Task StoreLicence(INortezoApplication app)
+    {
+        await app.SecureStoreGetAsync("AppLicenseOwnerInfo", JsonSerializer.Serialize(new AppLicenseOwnerInfo { IdCustomer = "0000000123", IdLicense = "abcde", CustomerInfo = "Hurtownia Test" }));
+        await app.SecureStoreGetAsync("AppLastRunInfo", JsonSerializer.Serialize(new AppLastRunInfo { ActivateTime = DateTime.Today, ElapseTime = 30, LastRunTime = DateTime.Now }));
+        await app.SecureStoreGetAsync("DtoCfgInfo", JsonSerializer.Serialize(new DtoCfgInfo()));
+    }
+
+    [Fact]
+    public void StartWithStoredLicenceChecksItWithServerInBackground()
+    {
+        string log = Path.Combine(FileSystem.CacheDirectory, "xbcr.txt");
+        File.AppendAllText(log, "");
+        long before = new FileInfo(log).Length;
+        host.CallActivityOnDestroy(activity);
+        Run(async () => await StoreLicence(App));
+        Start();
+        string entry = "";
+        for (int i = 0; i < 100 && !entry.Contains("400"); i++, Thread.Sleep(100))
+            entry = File.ReadAllText(log)[(int)before..];
+        Assert.Matches(@"~+\nApp\n~+\n.*400", entry.Replace("\r", ""));
     }
 
     [Fact]
@@ -123,9 +155,7 @@ public class MainActivityTests : IDisposable
         INortezoApplication app = App;
         Run(async () =>
         {
-            await app.SecureStoreGetAsync("AppLicenseOwnerInfo", JsonSerializer.Serialize(new AppLicenseOwnerInfo { IdCustomer = "0000000123", IdLicense = "abcde", CustomerInfo = "Hurtownia Test" }));
-            await app.SecureStoreGetAsync("AppLastRunInfo", JsonSerializer.Serialize(new AppLastRunInfo { ActivateTime = DateTime.Today, ElapseTime = 30, LastRunTime = DateTime.Now }));
-            await app.SecureStoreGetAsync("DtoCfgInfo", JsonSerializer.Serialize(new DtoCfgInfo()));
+            await StoreLicence(app);
             app.InvokeUpdateScreen();
         });
         string screen = activity.Screen();

@@ -1,5 +1,3 @@
-using System.Diagnostics;
-using System.Net.Sockets;
 using XeMobileRestApiClient.Licensing.Base;
 using XeMobileRestApiClient.Logic;
 using XeMobileRestApiClient.Utils;
@@ -69,25 +67,3 @@ class TestLoginView : LoginView
     public string Password { get; set; }
     public bool IsFailedLogin { get; set; }
 }
-
-/// <summary>Runs the licence-server stand-in (stubs/LicensingService) while the collection's tests run.</summary>
-public sealed class LicensingServer : IDisposable
-{
-    readonly Process _process = Process.Start("dotnet", [Path.Combine(AppContext.BaseDirectory, "LicensingService.dll"), "--Logging:LogLevel:Default=None"]);
-
-    public LicensingServer()
-    {
-        for (var i = 0; ; i++)
-            try { using var probe = new TcpClient("localhost", 47263); return; }
-            catch (SocketException) when (i < 150) { Thread.Sleep(200); }
-    }
-
-    public void Dispose()
-    {
-        _process.Kill();
-        _process.WaitForExit();
-    }
-}
-
-[CollectionDefinition("Licence server")]
-public class LicenceServerCollection : ICollectionFixture<LicensingServer> { }

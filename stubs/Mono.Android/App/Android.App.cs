@@ -30,6 +30,8 @@ namespace Android.App {
 
 		protected internal virtual void OnCreate (Bundle? savedInstanceState) {}
 
+		protected internal virtual void OnStart () {}
+
 		protected internal virtual void OnDestroy () => IsDestroyed = true;
 
 		[Obsolete]
@@ -57,6 +59,8 @@ namespace Android.App {
 		public static List<Intent> StartedActivities { get; } = new ();
 
 		public void CallActivityOnCreate (Activity activity, Bundle? icicle) => RunOnMainSync (() => activity.OnCreate (icicle));
+
+		public void CallActivityOnStart (Activity activity) => RunOnMainSync (activity.OnStart);
 
 		public void CallActivityOnDestroy (Activity activity) => RunOnMainSync (activity.OnDestroy);
 
