@@ -77,6 +77,9 @@ namespace SyvaTo.Droid
             // The scanner SDK is released while the activity is still valid, before base teardown.
             sdkManager.Destroy();
             base.OnDestroy();
+            AppDomain.CurrentDomain.UnhandledException -= CurrentDomain_UnhandledException;
+            AndroidEnvironment.UnhandledExceptionRaiser -= AndroidEnvironment_UnhandledExceptionRaiser;
+            TaskScheduler.UnobservedTaskException -= TaskScheduler_UnobservedTaskException;
         }
 
         [Obsolete]
@@ -104,7 +107,7 @@ namespace SyvaTo.Droid
                 "~~~~~~~~~~~~~~~~~~" + Environment.NewLine +
                 name + Environment.NewLine +
                 "~~~~~~~~~~~~~~~~~~" + Environment.NewLine +
-                ex.Message + Environment.NewLine + ex.StackTrace;
+                ex.Message + Environment.NewLine + ex.StackTrace + Environment.NewLine;
             // Each entry is appended, so the log grows until the cache is cleared.
             File.AppendAllText(file, text);
         }
@@ -121,9 +124,9 @@ namespace SyvaTo.Droid
 
         private void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
-            // ExceptionObject may not be an Exception, so it is wrapped to ensure a non-null
+            // ExceptionObject may not be an Exception; then a wrapper stands in to ensure a non-null
             // argument.
-            LogException(nameof(AppDomain.CurrentDomain), new Exception("CurrentDomainOnUnhandledException", e.ExceptionObject as Exception));
+            LogException(nameof(AppDomain.CurrentDomain), e.ExceptionObject as Exception ?? new Exception("CurrentDomainOnUnhandledException"));
         }
 
         public void OnDataReceived(DecodeResult p0)

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
@@ -130,6 +131,9 @@ public class MainActivityTests : IDisposable
         string message = "crash " + Guid.NewGuid();
         Assert.Throws<InvalidOperationException>(() => Run(() => throw new InvalidOperationException(message)));
         Assert.Contains(message, File.ReadAllText(Path.Combine(FileSystem.CacheDirectory, "xbcr.txt")));
+        // The app domain's handler logs the exception itself, not a wrapper of it.
+        ExceptionHandling.RaiseAppDomainUnhandledExceptionEvent(new InvalidOperationException("domain " + message));
+        Assert.Contains("domain " + message, File.ReadAllText(Path.Combine(FileSystem.CacheDirectory, "xbcr.txt")));
     }
 
     [Fact]
