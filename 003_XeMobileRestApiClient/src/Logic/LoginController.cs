@@ -209,6 +209,10 @@ namespace XeMobileRestApiClient.Logic
                     _view.ButtonText = "Zalogowano";                   
                     app.LogMessage("Zalogowano");
 
+                    // Kept so that ShowLoginMessages can display it after a successful login.
+                    _lastLoginCheckResult = loginCheckResult;
+                    result = true;
+
                     // An update check failure does not undo the login; it only warns the user.
                     if (app.CheckForUpdatesOnStartup)
                     {
@@ -236,10 +240,6 @@ namespace XeMobileRestApiClient.Logic
                             }
                         }
                     }
-
-                    // Kept so that ShowLoginMessages can display it after a successful login.
-                    _lastLoginCheckResult = loginCheckResult;
-                    result = true;
                 }
 
             }

@@ -9,8 +9,8 @@ namespace XeMobileRestApiClient.Utils
     public class FileResponseReader
     {
         /// <summary>
-        /// Copies the response stream to fullPath one byte at a time and reports progress in 1%
-        /// steps. Content-Length must be present, or the header lookup throws.
+        /// Copies the response stream to fullPath one byte at a time and reports progress in whole
+        /// percents. Content-Length must be present, or the header lookup throws.
         /// </summary>
         public void Read(Api.FileResponse fileResponce, string fullPath, Action<ProgressArgument> onProgressChanged)
         {
@@ -20,9 +20,6 @@ namespace XeMobileRestApiClient.Utils
             {
                 var is3 = new IO.BufferedStream(fileResponce.Stream);
                 long totalRead = 0;
-                // This is one percent of the total, rounded up. For 250 bytes, dt is 3, so a
-                // report fires at bytes 1, 4, 7 and so on.
-                long dt = Convert.ToInt64(Math.Ceiling(totalBytes * 0.01));                
                 byte pr = 0;
                 for (; ; )
                 {
@@ -31,11 +28,10 @@ namespace XeMobileRestApiClient.Utils
                         break;
                     fs.WriteByte((byte)b);
                     totalRead++;
-                    // Each report raises the percent by one. The count can therefore pass 100 when
-                    // dt was rounded up.
-                    if (totalRead > dt * pr)
+                    // A report fires each time the whole percent read rises; the last one is 100.
+                    if (totalRead * 100 / totalBytes > pr)
                     {
-                        pr++;
+                        pr = (byte)(totalRead * 100 / totalBytes);
                         onProgressChanged?.Invoke(new ProgressArgument { Percent = pr });                        
                     }
                 }
