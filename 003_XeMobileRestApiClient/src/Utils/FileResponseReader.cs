@@ -29,9 +29,10 @@ namespace XeMobileRestApiClient.Utils
                     fs.WriteByte((byte)b);
                     totalRead++;
                     // A report fires each time the whole percent read rises; the last one is 100.
-                    if (totalRead * 100 / totalBytes > pr)
+                    long percent = totalRead * 100 / totalBytes;
+                    if (percent > pr)
                     {
-                        pr = (byte)(totalRead * 100 / totalBytes);
+                        pr = (byte)percent;
                         onProgressChanged?.Invoke(new ProgressArgument { Percent = pr });                        
                     }
                 }
