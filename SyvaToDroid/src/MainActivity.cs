@@ -137,7 +137,7 @@ namespace SyvaTo.Droid
             BcrListenerMsg args = new BcrListenerMsg
             {
                 IsKeyStroke = false,
-                Succees = result.Succees,
+                Success = result.Success,
                 Msg = result.Msg,
                 ScannedCode = result.ScannedCode,
             };
@@ -148,12 +148,12 @@ namespace SyvaTo.Droid
         public override bool OnKeyUp([GeneratedEnum] Keycode keyCode, KeyEvent e)
         {
             BcrResult result = sdkManager.TranslateKeystroke(e);
-            if (result.Succees)
+            if (result.Success)
             {
                 BcrListenerMsg args = new BcrListenerMsg
                 {
                     IsKeyStroke = true,
-                    Succees = result.Succees,
+                    Success = result.Success,
                     Msg = result.Msg,
                     ScannedCode = result.ScannedCode,
                 };

@@ -5,7 +5,7 @@ namespace AndroidSdk3rdParty
     /// </summary>
     public class BcrResult
     {
-        public bool Succees { get; set; }
+        public bool Success { get; set; }
         public string Msg { get; set; }
         public string ScannedCode { get; set; }
     }

@@ -86,13 +86,13 @@ namespace AndroidSdk3rdParty
         {
             var result = decodeResult.Result;
             if (result == DecodeResult.Result_.Success)
-                return new BcrResult { Succees = true, ScannedCode = decodeResult.Data };
+                return new BcrResult { Success = true, ScannedCode = decodeResult.Data };
 
             string msg = result == DecodeResult.Result_.Timeout ? "Przekroczono czas odczytu"
                 : result == DecodeResult.Result_.Canceled ? "Odczyt anulowany"
                 : result == DecodeResult.Result_.Alert ? "Alarm skanera"
                 : "Nieudany odczyt";
-            return new BcrResult { Succees = false, Msg = msg };
+            return new BcrResult { Success = false, Msg = msg };
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace AndroidSdk3rdParty
 
             var result = new BcrResult
             {
-                Succees = e.KeyCode == Keycode.Enter && keystrokes.Length > 0,
+                Success = e.KeyCode == Keycode.Enter && keystrokes.Length > 0,
                 ScannedCode = keystrokes.ToString(),
             };
             keystrokes.Clear();

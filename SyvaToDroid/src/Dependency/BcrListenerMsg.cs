@@ -7,7 +7,7 @@ namespace SyvaTo.Dependency
     public class BcrListenerMsg
     {
         public bool IsKeyStroke { get; set; }
-        public bool Succees { get; set; }
+        public bool Success { get; set; }
         public string Msg { get; set; }
         public string ScannedCode { get; set; }
     }

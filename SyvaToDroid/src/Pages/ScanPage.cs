@@ -22,8 +22,8 @@ namespace SyvaTo
             base.OnAppearing();
             MessagingCenter.Subscribe<Application, BcrListenerMsg>(this, "BcrListenerMsg", (sender, msg) =>
             {
-                code.Text = msg.Succees ? msg.ScannedCode : string.Empty;
-                message.Text = msg.Succees ? (msg.IsKeyStroke ? "Klawiatura" : "Skaner") : msg.Msg;
+                code.Text = msg.Success ? msg.ScannedCode : string.Empty;
+                message.Text = msg.Success ? (msg.IsKeyStroke ? "Klawiatura" : "Skaner") : msg.Msg;
             });
         }
 
