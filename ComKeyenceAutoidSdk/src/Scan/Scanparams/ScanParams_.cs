@@ -20,16 +20,16 @@ namespace Com.Keyence.Autoid.Sdk.Scan.Scanparams {
                 return global::Java.Lang.Object.GetObject<Com.Keyence.Autoid.Sdk.Scan.Scanparams.ScanParams.Aimer> (_members.InstanceFields.GetObjectValue ("aimer.Lcom/keyence/autoid/sdk/scan/scanparams/scanParams/Aimer;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var __id = JNIEnv.ToLocalJniHandle (value);
+                var native_value = JNIEnv.ToLocalJniHandle (value);
                 try {
                     // The string must match the Java field name and its type descriptor exactly. A
                     // mismatch fails at run time, not at build time.
-                    _members.InstanceFields.SetValue ("aimer.Lcom/keyence/autoid/sdk/scan/scanparams/scanParams/Aimer;", this, new JniObjectReference (__id));
+                    _members.InstanceFields.SetValue ("aimer.Lcom/keyence/autoid/sdk/scan/scanparams/scanParams/Aimer;", this, new JniObjectReference (native_value));
                 } finally {
                     // SetValue does not take over the reference, so it is deleted here even when
                     // the write throws. Without this, every assignment would leave a local
                     // reference behind.
-                    JNIEnv.DeleteLocalRef (__id);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -43,11 +43,11 @@ namespace Com.Keyence.Autoid.Sdk.Scan.Scanparams {
                 return global::Java.Lang.Object.GetObject<Com.Keyence.Autoid.Sdk.Scan.Scanparams.ScanParams.Decoder> (_members.InstanceFields.GetObjectValue ("decoder.Lcom/keyence/autoid/sdk/scan/scanparams/scanParams/Decoder;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var __id = JNIEnv.ToLocalJniHandle (value);
+                var native_value = JNIEnv.ToLocalJniHandle (value);
                 try {
-                    _members.InstanceFields.SetValue ("decoder.Lcom/keyence/autoid/sdk/scan/scanparams/scanParams/Decoder;", this, new JniObjectReference (__id));
+                    _members.InstanceFields.SetValue ("decoder.Lcom/keyence/autoid/sdk/scan/scanparams/scanParams/Decoder;", this, new JniObjectReference (native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef (__id);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -61,11 +61,11 @@ namespace Com.Keyence.Autoid.Sdk.Scan.Scanparams {
                 return global::Java.Lang.Object.GetObject<Com.Keyence.Autoid.Sdk.Scan.Scanparams.ScanParams.Trigger> (_members.InstanceFields.GetObjectValue ("trigger.Lcom/keyence/autoid/sdk/scan/scanparams/scanParams/Trigger;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var __id = JNIEnv.ToLocalJniHandle (value);
+                var native_value = JNIEnv.ToLocalJniHandle (value);
                 try {
-                    _members.InstanceFields.SetValue ("trigger.Lcom/keyence/autoid/sdk/scan/scanparams/scanParams/Trigger;", this, new JniObjectReference (__id));
+                    _members.InstanceFields.SetValue ("trigger.Lcom/keyence/autoid/sdk/scan/scanparams/scanParams/Trigger;", this, new JniObjectReference (native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef (__id);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -109,10 +109,10 @@ namespace Com.Keyence.Autoid.Sdk.Scan.Scanparams {
                 return;
 
             try {
-                JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
                 // The handle is attached before the Java constructor runs, so callbacks made from
                 // that constructor find this object.
-                SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
             } finally {
             }

@@ -20,16 +20,16 @@ namespace Com.Keyence.Autoid.Sdk.Scan.Scanparams {
             }
             set {
                 // value may be null. The handle is then zero and the Java field is cleared.
-                var __id = JNIEnv.ToLocalJniHandle (value);
+                var native_value = JNIEnv.ToLocalJniHandle (value);
                 try {
                     // Error and Success share the FeedbackParams type, so only the field name in
                     // this string tells them apart.
-                    _members.InstanceFields.SetValue ("error.Lcom/keyence/autoid/sdk/scan/scanparams/userfeedback/FeedbackParams;", this, new JniObjectReference (__id));
+                    _members.InstanceFields.SetValue ("error.Lcom/keyence/autoid/sdk/scan/scanparams/userfeedback/FeedbackParams;", this, new JniObjectReference (native_value));
                 } finally {
                     // SetValue leaves the local reference to the caller, so it is deleted in
                     // finally. Skipping this leaks one local reference per assignment, including
                     // failed ones.
-                    JNIEnv.DeleteLocalRef (__id);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -43,11 +43,11 @@ namespace Com.Keyence.Autoid.Sdk.Scan.Scanparams {
                 return global::Java.Lang.Object.GetObject<Com.Keyence.Autoid.Sdk.Scan.Scanparams.Userfeedback.OcrAlert> (_members.InstanceFields.GetObjectValue ("ocrAlert.Lcom/keyence/autoid/sdk/scan/scanparams/userfeedback/OcrAlert;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var __id = JNIEnv.ToLocalJniHandle (value);
+                var native_value = JNIEnv.ToLocalJniHandle (value);
                 try {
-                    _members.InstanceFields.SetValue ("ocrAlert.Lcom/keyence/autoid/sdk/scan/scanparams/userfeedback/OcrAlert;", this, new JniObjectReference (__id));
+                    _members.InstanceFields.SetValue ("ocrAlert.Lcom/keyence/autoid/sdk/scan/scanparams/userfeedback/OcrAlert;", this, new JniObjectReference (native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef (__id);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -61,11 +61,11 @@ namespace Com.Keyence.Autoid.Sdk.Scan.Scanparams {
                 return global::Java.Lang.Object.GetObject<Com.Keyence.Autoid.Sdk.Scan.Scanparams.Userfeedback.FeedbackParams> (_members.InstanceFields.GetObjectValue ("success.Lcom/keyence/autoid/sdk/scan/scanparams/userfeedback/FeedbackParams;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set {
-                var __id = JNIEnv.ToLocalJniHandle (value);
+                var native_value = JNIEnv.ToLocalJniHandle (value);
                 try {
-                    _members.InstanceFields.SetValue ("success.Lcom/keyence/autoid/sdk/scan/scanparams/userfeedback/FeedbackParams;", this, new JniObjectReference (__id));
+                    _members.InstanceFields.SetValue ("success.Lcom/keyence/autoid/sdk/scan/scanparams/userfeedback/FeedbackParams;", this, new JniObjectReference (native_value));
                 } finally {
-                    JNIEnv.DeleteLocalRef (__id);
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -112,8 +112,8 @@ namespace Com.Keyence.Autoid.Sdk.Scan.Scanparams {
             try {
                 // Passing GetType() lets a managed subclass get its own Java class instead of this
                 // one.
-                JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-                SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 // Runs the Java ()V constructor. This happens after SetHandle, so the peer is
                 // registered first.
                 _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
