@@ -892,11 +892,10 @@ namespace Com.Keyence.Autoid.Sdk.Scan.Util {
         {
             try {
                 var __args = stackalloc JniArgumentValue [1];
-				// The cast to object makes the null test a plain reference comparison. The second
-				// cast requires service to derive from Java.Lang.Object. A managed class that
+				// The cast requires service to derive from Java.Lang.Object. A managed class that
 				// implements IScanManagerService without that base throws InvalidCastException
 				// here.
-				__args [0] = new JniArgumentValue (((object) service) == null ? IntPtr.Zero : ((global::Java.Lang.Object) service).Handle);
+				__args [0] = new JniArgumentValue ((service == null) ? IntPtr.Zero : ((global::Java.Lang.Object) service).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("setService.(Lcom/keyence/autoid/sdk/scan/IScanManagerService;)V", this, __args);
             } finally {
 				global::System.GC.KeepAlive (service);
