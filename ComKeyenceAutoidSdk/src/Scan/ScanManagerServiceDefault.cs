@@ -71,12 +71,12 @@ namespace Com.Keyence.Autoid.Sdk.Scan
                 return;
             // GetType() rather than typeof(ScanManagerServiceDefault) gives a managed subclass an
             // instance of its own Java peer class instead of the plain Default class.
-            JniObjectReference native__value = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            JniObjectReference __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             // SetHandle must run between Start and Finish so that this object is registered as the
             // peer before the Java constructor can dispatch to managed overrides. TransferLocalRef
             // hands the local reference over to this object, so the caller must not delete it
             // again.
-            SetHandle(native__value.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
         
