@@ -1,4 +1,4 @@
-// Stands in for the Keyence handheld's scanner: the Java side of the SDK classes the binding (001)
+// Stands in for the Keyence handheld's scanner: the Java side of the SDK classes the binding
 // calls - ScanManager, DecodeResult, the scan service (IScanManagerService, its Stub and Default), a
 // service connection, the typed settings utils and SdkStatus - registered with the Android host
 // stand-in's object table. It keeps its listeners and settings; it reads only when the host pulls the
