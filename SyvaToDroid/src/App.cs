@@ -52,10 +52,9 @@ namespace SyvaTo
 
         public void LogMessage(string msg) => Console.WriteLine(msg);
 
-        // The client's names are swapped: Get stores the value, Set reads it.
-        public Task SecureStoreGetAsync(string keyName, string value) => SecureStorage.SetAsync(keyName, value);
+        public Task SecureStoreSetAsync(string keyName, string value) => SecureStorage.SetAsync(keyName, value);
 
-        public Task<string> SecureStoreSetAsync(string keyName) => SecureStorage.GetAsync(keyName);
+        public Task<string> SecureStoreGetAsync(string keyName) => SecureStorage.GetAsync(keyName);
 
         public bool RemoveSecureStore(string key) => SecureStorage.Remove(key);
 

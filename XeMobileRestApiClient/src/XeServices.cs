@@ -51,12 +51,8 @@ namespace XeMobileRestApiClient
         void SetInfo(AppLicenseOwnerInfo ownerInfo, DtoCfgInfo cfgInfo);
         void LogException(Exception ex);
         void LogMessage(string msg);
-        /// <summary>
-        /// Note the names: the Get method takes a value and returns nothing, while the Set method
-        /// returns a string.
-        /// </summary>
-        Task SecureStoreGetAsync(string keyName, string value);
-        Task<string> SecureStoreSetAsync(string keyName);
+        Task SecureStoreSetAsync(string keyName, string value);
+        Task<string> SecureStoreGetAsync(string keyName);
         bool RemoveSecureStore(string key);
         Task DisplayAlert(string caption, string msg, string cancelButton);
         Task<bool> DisplayAlert(string caption, string msg, string okButton, string cancelButton);

@@ -73,9 +73,9 @@ public class MainActivityTests : IDisposable
 
     static async Task StoreLicence(INortezoApplication app)
     {
-        await app.SecureStoreGetAsync("AppLicenseOwnerInfo", JsonSerializer.Serialize(new AppLicenseOwnerInfo { IdCustomer = "0000000123", IdLicense = "abcde", CustomerInfo = "Hurtownia Test" }));
-        await app.SecureStoreGetAsync("AppLastRunInfo", JsonSerializer.Serialize(new AppLastRunInfo { ActivateTime = DateTime.Today, ElapseTime = 30, LastRunTime = DateTime.Now }));
-        await app.SecureStoreGetAsync("DtoCfgInfo", JsonSerializer.Serialize(new DtoCfgInfo()));
+        await app.SecureStoreSetAsync("AppLicenseOwnerInfo", JsonSerializer.Serialize(new AppLicenseOwnerInfo { IdCustomer = "0000000123", IdLicense = "abcde", CustomerInfo = "Hurtownia Test" }));
+        await app.SecureStoreSetAsync("AppLastRunInfo", JsonSerializer.Serialize(new AppLastRunInfo { ActivateTime = DateTime.Today, ElapseTime = 30, LastRunTime = DateTime.Now }));
+        await app.SecureStoreSetAsync("DtoCfgInfo", JsonSerializer.Serialize(new DtoCfgInfo()));
     }
 
     [Fact]

@@ -41,8 +41,8 @@ class TestApp : INortezoApplication
     public void SetInfo(AppLicenseOwnerInfo ownerInfo, DtoCfgInfo cfgInfo) => (OwnerInfo, CfgInfo) = (ownerInfo, cfgInfo);
     public void LogException(Exception ex) => Exceptions.Add(ex);
     public void LogMessage(string msg) => Logs.Add(msg);
-    public Task SecureStoreGetAsync(string keyName, string value) => Task.FromResult(Store[keyName] = value);
-    public Task<string> SecureStoreSetAsync(string keyName) => Task.FromResult(Store.GetValueOrDefault(keyName));
+    public Task SecureStoreSetAsync(string keyName, string value) => Task.FromResult(Store[keyName] = value);
+    public Task<string> SecureStoreGetAsync(string keyName) => Task.FromResult(Store.GetValueOrDefault(keyName));
     public bool RemoveSecureStore(string key) => Store.Remove(key);
     public Task DisplayAlert(string caption, string msg, string cancelButton) => DisplayAlert(caption, msg, null, cancelButton);
     public Task<bool> DisplayAlert(string caption, string msg, string okButton, string cancelButton)

@@ -12,7 +12,7 @@ namespace XeMobileRestApiClient.Utils
         public static async Task WriteToStoreAsync<T>(this INortezoApplication application, string keyName, T objectToWrite) where T:new()
         {
             var objStr = ObjectSerializer.WriteJsonToString(objectToWrite);
-            await application.SecureStoreGetAsync(keyName, objStr);
+            await application.SecureStoreSetAsync(keyName, objStr);
         }
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace XeMobileRestApiClient.Utils
         /// </summary>
         public static async Task<T> ReadFromStoreAsync<T>(this INortezoApplication application, string keyName) where T : new()
         {
-            var str = await application.SecureStoreSetAsync(keyName);
+            var str = await application.SecureStoreGetAsync(keyName);
 
             if (string.IsNullOrEmpty(str))
                 return default(T);
