@@ -18,12 +18,12 @@ namespace XeMobileRestApiClient.Utils
 
             using (var fs = new IO.FileStream(fullPath, IO.FileMode.Create))
             {
-                var is3 = new IO.BufferedStream(fileResponce.Stream);
+                var bufferedStream = new IO.BufferedStream(fileResponce.Stream);
                 long totalRead = 0;
                 byte pr = 0;
                 for (; ; )
                 {
-                    var b = is3.ReadByte();
+                    var b = bufferedStream.ReadByte();
                     if (b == -1)
                         break;
                     fs.WriteByte((byte)b);
