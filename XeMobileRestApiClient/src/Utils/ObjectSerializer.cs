@@ -12,8 +12,7 @@ namespace XeMobileRestApiClient.Utils
     {
         public static string WriteJsonToString<T>(T objectToWrite) where T : new()
         {            
-            var result = System.Text.Json.JsonSerializer.Serialize(objectToWrite);
-            return result;
+            return System.Text.Json.JsonSerializer.Serialize(objectToWrite);
         }
 
         public static T ReadJsonFromString<T>(string str) where T : new()
@@ -29,8 +28,7 @@ namespace XeMobileRestApiClient.Utils
             using (TextReader reader = new StringReader(str))
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
-                var result = (T)serializer.Deserialize(reader);
-                return result;
+                return (T)serializer.Deserialize(reader);
             }            
         }
 
