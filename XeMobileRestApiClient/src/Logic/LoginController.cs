@@ -111,8 +111,8 @@ namespace XeMobileRestApiClient.Logic
                 if (canLoginTime > dt)
                 {
                     // Rounded up, so 30 seconds left is shown as 1 min.
-                    double dtNowLast = Math.Ceiling((canLoginTime - dt).TotalMinutes);
-                    await app.DisplayAlert("Blokada logowania", $"Przekroczono ilość prób logowania. Następne logowanie będzie możliwe za {dtNowLast} min. Zjedz obiad.", "Ok");
+                    double minutesLeft = Math.Ceiling((canLoginTime - dt).TotalMinutes);
+                    await app.DisplayAlert("Blokada logowania", $"Przekroczono ilość prób logowania. Następne logowanie będzie możliwe za {minutesLeft} min. Zjedz obiad.", "Ok");
                     return false;
                 }
                 _currentTry = 0;
