@@ -47,8 +47,7 @@ namespace XeMobileRestApiClient.Logic
             else
             {
                 var expDays = resultLoginCheck.ExpirationDaysLeft;
-                string str = _loginManager.GetLicenseExpirationText(expDays);
-                _view.Message = str;            
+                _view.Message = _loginManager.GetLicenseExpirationText(expDays);
                 _loginCheckResult = resultLoginCheck;
             }
 
